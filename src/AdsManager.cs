@@ -27,25 +27,23 @@ public class AdsManager : MonoBehaviour
         else
         {
             Destroy(gameObject);
+            return;
         }
-        // Runs even for a duplicate that was just destroyed, and the load below still starts for
-        // it.
         DontDestroyOnLoad(gameObject);
         interstitialAd = new InterstitialAd(interstitialAdId);
         request = new AdRequest.Builder().Build();
         interstitialAd.LoadAd(request);
+        interstitialAd.OnAdClosed += InterstitialAd_onAdClosed;
     }
 
     public void RequestBanner()
     {
         bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
+        bannerview.LoadAd(request);
     }
 
     public void ShowIntertitial()
     {
-        request = new AdRequest.Builder().Build();
-        // Starts a fresh load before the check, so IsLoaded reflects the earlier load.
-        interstitialAd.LoadAd(request);
         if (interstitialAd.IsLoaded())
         {
             interstitialLoaded = true;
@@ -53,8 +51,8 @@ public class AdsManager : MonoBehaviour
             print("Loaded and showm intertitial");
         }
         else { print("Not Ready yet"); }
-        // Subscribed on every call, so after n calls one close runs the handler n times.
-        interstitialAd.OnAdClosed += InterstitialAd_onAdClosed;
+        request = new AdRequest.Builder().Build();
+        interstitialAd.LoadAd(request);
     }
 
     private void InterstitialAd_onAdClosed(object sender, System.EventArgs e)
