@@ -38,6 +38,7 @@ public class AdsManager : MonoBehaviour
 
     public void RequestBanner()
     {
+        bannerview?.Destroy();
         bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
         bannerview.LoadAd(request);
     }

@@ -58,5 +58,9 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine(name + " loaded");
         }
+
+        public void Destroy()
+        {
+        }
     }
 }
